@@ -1,0 +1,112 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.Web.Services.Protocols;
+using System.ComponentModel;
+namespace project_mediabox.com.amazon.soap {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1434"), System.SerializableAttribute(), System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.DesignerCategoryAttribute("code"), System.Xml.Serialization.SoapTypeAttribute(Namespace=@"http://soap.amazon.com")]
+    public class TextStreamRequest {
+        
+        private string textStreamField;
+        
+        private string pageField;
+        
+        private string modeField;
+        
+        private string tagField;
+        
+        private string typeField;
+
+        private string devtagField;
+
+        private string sortField;
+
+        private string localeField;
+
+        private string priceField;
+
+        public string textStream {
+            get {
+                return this.textStreamField;
+            }
+            set {
+                this.textStreamField = value;
+            }
+        }
+        
+        public string page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+            }
+        }
+        
+        public string mode {
+            get {
+                return this.modeField;
+            }
+            set {
+                this.modeField = value;
+            }
+        }
+        
+        public string tag {
+            get {
+                return this.tagField;
+            }
+            set {
+                this.tagField = value;
+            }
+        }
+        
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+
+        public string devtag {
+            get {
+                return this.devtagField;
+            }
+            set {
+                this.devtagField = value;
+            }
+        }
+
+        public string sort {
+            get {
+                return this.sortField;
+            }
+            set {
+                this.sortField = value;
+            }
+        }
+
+        public string locale {
+
+            get {
+                return this.localeField;
+            }
+
+            set {
+                this.localeField = value;
+            }
+        }
+
+        public string price {
+            get {
+                return this.priceField;
+            }
+            set {
+                this.priceField = value;
+            }
+        }
+    }
+}
