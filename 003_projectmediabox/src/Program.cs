@@ -18,44 +18,50 @@ namespace project_mediabox
             //back up the current registry open-commands to a file if no backup file exists yet
             if (!System.IO.File.Exists(Application.StartupPath+"\\backupkeys.txt"))
             {
-                // OpenSubKey returns null for an absent key, so GetValue throws and the catch ends
-                // the block. Every type after the first missing one is left empty, in the read
-                // order shown.
+                // OpenSubKey returns null for an absent key: that type is left empty and the others
+                // are still read.
                 try
                 {
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("mp3\\shell\\open\\command"))
                     {
-                        mp3 = keys.GetValue(null).ToString();
+                        if (keys != null)
+                            mp3 = keys.GetValue(null).ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("wma\\shell\\open\\command"))
                     {
-                        wma = keys.GetValue(null).ToString();
+                        if (keys != null)
+                            wma = keys.GetValue(null).ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("wmv\\shell\\open\\command"))
                     {
-                        wmv = keys.GetValue(null).ToString();
+                        if (keys != null)
+                            wmv = keys.GetValue(null).ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("wav\\shell\\open\\command"))
                     {
-                        wav = keys.GetValue(null).ToString();
+                        if (keys != null)
+                            wav = keys.GetValue(null).ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("avi\\shell\\open\\command"))
                     {
-                        avi = keys.GetValue(null).ToString();
+                        if (keys != null)
+                            avi = keys.GetValue(null).ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("mpg\\shell\\open\\command"))
                     {
-                        mpg = keys.GetValue(null).ToString();
+                        if (keys != null)
+                            mpg = keys.GetValue(null).ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("swf\\shell\\open\\command"))
                     {
-                        swf = keys.GetValue(null).ToString();
+                        if (keys != null)
+                            swf = keys.GetValue(null).ToString();
                     }
                 }
                 catch
