@@ -96,7 +96,8 @@ namespace projectmediabox.Tests
                     "1play-mp3 \"%1\"", "2play-wma \"%1\"", "3", "4play-avi \"%1\"",
                     "5play-mpg \"%1\"", "6play-wav \"%1\"", "7play-swf \"%1\"" }, File.ReadAllLines(backup));
 
-                // A later start finds the backup, leaves it, and hands its file to the first one.
+                // A later start finds the backup, leaves it, and hands its file to the first one,
+                // which listens for later starts a moment after writing the backup.
                 File.WriteAllText(backup, "kept");
                 Thread.Sleep(1000);
                 Process second = Launch(exe, "clip.avi");
