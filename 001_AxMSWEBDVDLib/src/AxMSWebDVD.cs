@@ -11,21 +11,17 @@ namespace AxMSWEBDVDLib
 		
 		private object ocx;
 		
-		private AxMSWebDVDEventMulticaster eventMulticaster;
-		
-		private int cookie;
-		
 		public AxMSWebDVD() {
 			this.CreateSink();
 		}
 		
 		protected virtual void CreateSink() {
 			this.ocx = Microsoft.VisualBasic.Interaction.CreateObject("MSWebDVD.MSWebDVD.1", "");
-			this.eventMulticaster = new AxMSWebDVDEventMulticaster(this);
 			Guid riid = typeof(MSWEBDVDLib._IMSWebDVD).GUID;
 			IConnectionPoint connectionPoint;
 			((IConnectionPointContainer)(this.ocx)).FindConnectionPoint(ref riid, out connectionPoint);
-			connectionPoint.Advise(this.eventMulticaster, out this.cookie);
+			int cookie;
+			connectionPoint.Advise(new AxMSWebDVDEventMulticaster(this), out cookie);
 		}
 		
 		public object GetOcx() {

@@ -17,7 +17,7 @@ namespace Stubs
 
         public void Deliver(Action<_IMSWebDVD> notification)
         {
-            foreach (_IMSWebDVD sink in new List<_IMSWebDVD>(sinks.Values))
+            foreach (_IMSWebDVD sink in sinks.Values)
             {
                 notification(sink);
             }
