@@ -74,8 +74,10 @@ namespace projectmediabox.Tests
             string exe = Path.Combine(dir, "projectmediabox.exe");
             string backup = Path.Combine(dir, "backupkeys.txt");
             File.Delete(backup);
-            // wmv, read third, is missing; the four read after it are present.
-            string[] present = { "mp3", "wma", "wav", "avi", "mpg", "swf" };
+            // wmv, read third, is missing, and wav, read fourth, has a command key with no command;
+            // the three read after it are present.
+            string[] present = { "mp3", "wma", "avi", "mpg", "swf" };
+            Registry.ClassesRoot.CreateSubKey("wav\\shell\\open\\command").Close();
             foreach (string type in present)
             {
                 using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(type + "\\shell\\open\\command"))
@@ -94,7 +96,7 @@ namespace projectmediabox.Tests
                 }
                 Assert.Equal(new string[] {
                     "1play-mp3 \"%1\"", "2play-wma \"%1\"", "3", "4play-avi \"%1\"",
-                    "5play-mpg \"%1\"", "6play-wav \"%1\"", "7play-swf \"%1\"" }, File.ReadAllLines(backup));
+                    "5play-mpg \"%1\"", "6", "7play-swf \"%1\"" }, File.ReadAllLines(backup));
 
                 // A later start finds the backup, leaves it, and hands its file to the first one,
                 // which listens for later starts a moment after writing the backup.
@@ -115,6 +117,7 @@ namespace projectmediabox.Tests
                 {
                     Registry.ClassesRoot.DeleteSubKeyTree(type);
                 }
+                Registry.ClassesRoot.DeleteSubKeyTree("wav");
                 File.Delete(backup);
             }
         }

@@ -18,50 +18,50 @@ namespace project_mediabox
             //back up the current registry open-commands to a file if no backup file exists yet
             if (!System.IO.File.Exists(Application.StartupPath+"\\backupkeys.txt"))
             {
-                // OpenSubKey returns null for an absent key: that type is left empty and the others
-                // are still read.
+                // OpenSubKey returns null for an absent key, and GetValue gives "" for a key with no
+                // command: that type is left empty and the others are still read.
                 try
                 {
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("mp3\\shell\\open\\command"))
                     {
                         if (keys != null)
-                            mp3 = keys.GetValue(null).ToString();
+                            mp3 = keys.GetValue(null, "").ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("wma\\shell\\open\\command"))
                     {
                         if (keys != null)
-                            wma = keys.GetValue(null).ToString();
+                            wma = keys.GetValue(null, "").ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("wmv\\shell\\open\\command"))
                     {
                         if (keys != null)
-                            wmv = keys.GetValue(null).ToString();
+                            wmv = keys.GetValue(null, "").ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("wav\\shell\\open\\command"))
                     {
                         if (keys != null)
-                            wav = keys.GetValue(null).ToString();
+                            wav = keys.GetValue(null, "").ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("avi\\shell\\open\\command"))
                     {
                         if (keys != null)
-                            avi = keys.GetValue(null).ToString();
+                            avi = keys.GetValue(null, "").ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("mpg\\shell\\open\\command"))
                     {
                         if (keys != null)
-                            mpg = keys.GetValue(null).ToString();
+                            mpg = keys.GetValue(null, "").ToString();
                     }
 
                     using (RegistryKey keys = Registry.ClassesRoot.OpenSubKey("swf\\shell\\open\\command"))
                     {
                         if (keys != null)
-                            swf = keys.GetValue(null).ToString();
+                            swf = keys.GetValue(null, "").ToString();
                     }
                 }
                 catch
